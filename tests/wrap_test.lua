@@ -1,0 +1,6 @@
+local _, e = pcall(ScrollRectEvent.New, nil)
+assert(e == "invalid arguments to ctor method: UnityEngine.UI.ScrollRect.ScrollRectEvent.New")
+local a, b = ScrollRectEvent.New(), ScrollRectEvent.New()
+assert(type(a) == "userdata" and a ~= b)
+assert(tostring(a) == "UnityEngine.UI.ScrollRect+ScrollRectEvent")
+print("ok")
