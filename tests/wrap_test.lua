@@ -1,5 +1,5 @@
-local _, e = pcall(ScrollRectEvent.New, nil)
-assert(e == "invalid arguments to ctor method: UnityEngine.UI.ScrollRect.ScrollRectEvent.New")
+local ok, e = pcall(ScrollRectEvent.New, nil)
+assert(not ok and e == "invalid arguments to ctor method: UnityEngine.UI.ScrollRect.ScrollRectEvent.New")
 local a, b = ScrollRectEvent.New(), ScrollRectEvent.New()
 assert(type(a) == "userdata" and a ~= b)
 assert(tostring(a) == "UnityEngine.UI.ScrollRect+ScrollRectEvent")
