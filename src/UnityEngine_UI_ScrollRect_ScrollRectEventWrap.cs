@@ -1,7 +1,5 @@
 public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 {
-	public UnityEngine_UI_ScrollRect_ScrollRectEventWrap() { }
-
 	public static void Register(LuaInterface.LuaState L)
 	{
 		L.BeginClass(typeof(UnityEngine.UI.ScrollRect.ScrollRectEvent), typeof(UnityEngine.Events.UnityEvent<UnityEngine.Vector2>), null);
