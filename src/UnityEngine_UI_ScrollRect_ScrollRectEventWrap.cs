@@ -19,7 +19,7 @@ public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 		{
 			int count = LuaInterface.LuaDLL.lua_gettop(L);
 
-			// Only the no-argument form is constructible; any argument count raises a Lua error.
+			// Only the no-argument form is constructible; any other count raises a Lua error.
 			if (count == 0)
 			{
 				UnityEngine.UI.ScrollRect.ScrollRectEvent obj = new UnityEngine.UI.ScrollRect.ScrollRectEvent();
